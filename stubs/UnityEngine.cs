@@ -8,7 +8,7 @@ public class Component
     private static List<Component> all = new();
     public Transform transform = new();
     public Component() => all.Add(this);
-    public Component GetComponent(Type type) => all.Find(type.IsInstanceOfType);
+    public T GetComponent<T>() where T : Component => (T)all.Find(c => c is T);
 }
 public class MonoBehaviour : Component { }
 public class CharacterController : Component

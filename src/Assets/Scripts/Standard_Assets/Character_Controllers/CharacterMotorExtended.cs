@@ -18,9 +18,9 @@ public class CharacterMotorExtended : MonoBehaviour
     }
     public virtual void Start()
     {
-        this.chMotor = (CharacterMotor)this.GetComponent(typeof(CharacterMotor));
+        this.chMotor = this.GetComponent<CharacterMotor>();
         this.tr = this.transform;
-        this.ch = (CharacterController)this.GetComponent(typeof(CharacterController));
+        this.ch = this.GetComponent<CharacterController>();
         this.height = this.ch.height;
     }
     public virtual void Update()
